@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Detonation : MonoBehaviour
+{
+    public void Detonate(Vector3[] locations) { }
+}
