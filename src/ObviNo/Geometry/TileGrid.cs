@@ -1,0 +1,7 @@
+namespace ObviNo.Geometry
+{
+    public class TileGrid
+    {
+        public enum Shape { Triangle, Square, Hexagon }
+    }
+}

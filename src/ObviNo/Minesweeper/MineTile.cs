@@ -1,0 +1,7 @@
+namespace ObviNo.Minesweeper
+{
+    public class MineTile
+    {
+        public enum State { Hidden, Flagged, Revealed }
+    }
+}
