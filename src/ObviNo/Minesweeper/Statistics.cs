@@ -12,13 +12,13 @@ namespace ObviNo.Minesweeper
         public int[,,] consecutive;
         public int[,,] alltimeConsecutive;
         
-        public Statistics(int a, int b, int c)
+        public Statistics(int shapes, int sizes, int densities)
         {
-            games = new int[a, b, c];
-            times = new int?[a, b, c];
-            wins = new int[a, b, c];
-            consecutive = new int[a, b, c];
-            alltimeConsecutive = new int[a, b, c];
+            games = new int[shapes, sizes, densities];
+            times = new int?[shapes, sizes, densities];
+            wins = new int[shapes, sizes, densities];
+            consecutive = new int[shapes, sizes, densities];
+            alltimeConsecutive = new int[shapes, sizes, densities];
         }
 
         public Statistics(int[,,] games, int?[,,] times, int[,,] wins, int[,,] consecutive, int[,,] alltimeConsecutive)
